@@ -28,8 +28,7 @@ namespace Startup
                 {
                     // Fallback text comes from the built-in string table, and the message carries
                     // both the startup error and the formatting error.
-                    message = Strings.StringTable.GetString4();
-                    message = string.Format(message, exception.Message + Strings.StringTable.GetString5() + formattingException.Message);
+                    message = string.Format(Strings.StringTable.GetString4(), exception.Message + Strings.StringTable.GetString5() + formattingException.Message);
                     caption = Strings.StringTable.GetString6();
                 }
 
